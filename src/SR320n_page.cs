@@ -435,7 +435,7 @@ namespace NorbeVan
                     find_array = new string[] { base_find };
                     replace_array = new string[] { base_replace };
 
-                    if(misc.ModifyConfigFile(replace_array, find_array, "./Configurations/SR320n_bridge_Ethernet.conf", "temp.conf", 0))
+                    if(misc.ModifyConfigFile(replace_array, find_array, "./Configurations/SR320n_bridge_Ethernet.conf", "temp.conf", 1))
                     {
                         return true;
                     }

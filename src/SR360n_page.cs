@@ -385,7 +385,7 @@ namespace NorbeVan
                             {
                                 Tags_old = new string[] { pass_tag };
                                 Tags_new = new string[] { pass_changes };
-                                misc.ModifyConfigFile(Tags_new, Tags_old, "./Configurations/SR360n_bridge_ADSL.conf", "temp.conf", 0);
+                                misc.ModifyConfigFile(Tags_new, Tags_old, "./Configurations/SR360n_bridge_ADSL.conf", "temp.conf", 1);
                             }
                             break;
                     }

@@ -470,8 +470,6 @@ namespace NorbeVan
                                                 "wifienable",
                                                 "<WlEnbl>enable</WlEnbl>",
                                                 "<WlEnblSsid>enable</WlEnblSsid>",
-                                                "<WlEnbl>enable</WlEnbl>",
-                                                "<WlEnblSsid>enable</WlEnblSsid>",
                                                 "<Channel>7</Channel>",
                                                 "voipenable",
                                                 "voipuser",
@@ -897,7 +895,7 @@ namespace NorbeVan
                                                 "wifienable",
                                                 "<WlEnbl>enable</WlEnbl>",
                                                 "<WlEnblSsid>enable</WlEnblSsid>",
-                                                "</MaxBitRate>",
+                                                "<Channel>7</Channel>",
                                                 "VIDINTERNET",
                                                 "VIDIPTV"
                                             };
@@ -976,7 +974,7 @@ namespace NorbeVan
                                                 "wifienable",
                                                 "<WlEnbl>enable</WlEnbl>",
                                                 "<WlEnblSsid>enable</WlEnblSsid>",
-                                                "</MaxBitRate>",
+                                                "<Channel>7</Channel>",
                                                 "VIDINTERNET",
                                                 "VIDIPTV"
                                             };
@@ -1055,7 +1053,7 @@ namespace NorbeVan
                                                 "wifienable",
                                                 "<WlEnbl>enable</WlEnbl>",
                                                 "<WlEnblSsid>enable</WlEnblSsid>",
-                                                "</MaxBitRate>",
+                                                "<Channel>7</Channel>",
                                                 "VIDINTERNET"
                                             };
                                             params_new = new string[] {
@@ -1160,7 +1158,7 @@ namespace NorbeVan
                                             params_new = new string[] {
                                                 adminpass_supportpass
                                             };
-                                            misc.ModifyConfigFile(params_new, params_fix, "./Configurations/SR616ac_bridge_VDSL_noVoIP.conf", "temp.conf", 1);
+                                            misc.ModifyConfigFile(params_new, params_fix, "./Configurations/SR616ac_bridge_ADSL_noVoIP.conf", "temp.conf", 1);
                                         }
 
                                         break;
@@ -1313,7 +1311,7 @@ namespace NorbeVan
                                                 "wifienable",
                                                 "<WlEnbl>enable</WlEnbl>",
                                                 "<WlEnblSsid>enable</WlEnblSsid>",
-                                                "</MaxBitRate>",
+                                                "<Channel>7</Channel>",
                                                 "VIDINTERNET",
                                                 "VIDIPTV"
                                             };
@@ -1392,7 +1390,7 @@ namespace NorbeVan
                                                 "wifienable",
                                                 "<WlEnbl>enable</WlEnbl>",
                                                 "<WlEnblSsid>enable</WlEnblSsid>",
-                                                "</MaxBitRate>",
+                                                "<Channel>7</Channel>",
                                                 "VIDINTERNET",
                                                 "VIDIPTV"
                                             };
@@ -1468,7 +1466,7 @@ namespace NorbeVan
                                                 "wifienable",
                                                 "<WlEnbl>enable</WlEnbl>",
                                                 "<WlEnblSsid>enable</WlEnblSsid>",
-                                                "</MaxBitRate>",
+                                                "<Channel>7</Channel>",
                                                 "VIDINTERNET"
                                             };
                                             params_new = new string[] {

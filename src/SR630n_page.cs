@@ -537,7 +537,7 @@ namespace NorbeVan
                                 }
                                 else
                                 {
-                                    old_strings = new String[] { administrative, "autoconfig", "pppoepass", "SRGWiFi", "grupoice", "wifienable", "</MaxBitRate>", "VIDINTERNET", "VIDIPTV" };
+                                    old_strings = new String[] { administrative, "autoconfig", "pppoepass", "SRGWiFi", "grupoice", "wifienable", "<Channel>7</Channel>", "VIDINTERNET", "VIDIPTV" };
                                     new_strings = new String[] { technician, tb_username_pppoe.Text, password_pppoe_Base64, tb_ssid_wifi.Text, tb_password_wifi.Text, enable_wifi, channel, tb_vlan_internet.Text, tb_vlan_iptv.Text };
                                     misc.ModifyConfigFile(new_strings, old_strings, "./Configurations/SR630n_VDSL_Escenario2_noVoIP.conf", "temp.conf", 9);
                                 }
@@ -553,7 +553,7 @@ namespace NorbeVan
                                 }
                                 else
                                 {
-                                    old_strings = new String[] { administrative, "autoconfig", "pppoepass", "SRGWiFi", "grupoice", "wifienable", "</MaxBitRate>", "VIDINTERNET", "VIDIPTV" };
+                                    old_strings = new String[] { administrative, "autoconfig", "pppoepass", "SRGWiFi", "grupoice", "wifienable", "<Channel>7</Channel>", "VIDINTERNET", "VIDIPTV" };
                                     new_strings = new String[] { technician, tb_username_pppoe.Text, password_pppoe_Base64, tb_ssid_wifi.Text, tb_password_wifi.Text, enable_wifi, channel, tb_vlan_internet.Text, tb_vlan_iptv.Text };
                                     misc.ModifyConfigFile(new_strings, old_strings, "./Configurations/SR630n_VDSL_Escenario3_noVoIP.conf", "temp.conf", 9);
                                 }
@@ -572,7 +572,7 @@ namespace NorbeVan
                                 }
                                 else
                                 {
-                                    old_strings = new String[] { administrative, "autoconfig", "pppoepass", "SRGWiFi", "grupoice", "wifienable", "</MaxBitRate>", "VIDINTERNET" };
+                                    old_strings = new String[] { administrative, "autoconfig", "pppoepass", "SRGWiFi", "grupoice", "wifienable", "<Channel>7</Channel>", "VIDINTERNET" };
                                     new_strings = new String[] { technician, tb_username_pppoe.Text, password_pppoe_Base64, tb_ssid_wifi.Text, tb_password_wifi.Text, enable_wifi, channel, tb_vlan_internet.Text };
                                     misc.ModifyConfigFile(new_strings, old_strings, "./Configurations/SR630n_VDSL_Escenario4_noVoIP.conf", "temp.conf", 8);
                                 }
@@ -646,7 +646,7 @@ namespace NorbeVan
                                 }
                                 else
                                 {
-                                    old_strings = new String[] { administrative, "autoconfig", "pppoepass", "SRGWiFi", "grupoice", "wifienable", "</MaxBitRate>", "VIDINTERNET", "VIDIPTV" };
+                                    old_strings = new String[] { administrative, "autoconfig", "pppoepass", "SRGWiFi", "grupoice", "wifienable", "<Channel>7</Channel>", "VIDINTERNET", "VIDIPTV" };
                                     new_strings = new String[] { technician, tb_username_pppoe.Text, password_pppoe_Base64, tb_ssid_wifi.Text, tb_password_wifi.Text, enable_wifi, channel, tb_vlan_internet.Text, tb_vlan_iptv.Text };
                                     misc.ModifyConfigFile(new_strings, old_strings, "./Configurations/SR630n_Ethernet_Escenario2_noVoIP.conf", "temp.conf", 9);
                                 }
@@ -662,7 +662,7 @@ namespace NorbeVan
                                 }
                                 else
                                 {
-                                    old_strings = new String[] { administrative, "autoconfig", "pppoepass", "SRGWiFi", "grupoice", "wifienable", "</MaxBitRate>", "VIDINTERNET", "VIDIPTV" };
+                                    old_strings = new String[] { administrative, "autoconfig", "pppoepass", "SRGWiFi", "grupoice", "wifienable", "<Channel>7</Channel>", "VIDINTERNET", "VIDIPTV" };
                                     new_strings = new String[] { technician, tb_username_pppoe.Text, password_pppoe_Base64, tb_ssid_wifi.Text, tb_password_wifi.Text, enable_wifi, channel, tb_vlan_internet.Text, tb_vlan_iptv.Text };
                                     misc.ModifyConfigFile(new_strings, old_strings, "./Configurations/SR630n_Ethernet_Escenario3_noVoIP.conf", "temp.conf", 9);
                                 }
@@ -678,7 +678,7 @@ namespace NorbeVan
                                 }
                                 else
                                 {
-                                    old_strings = new String[] { administrative, "autoconfig", "pppoepass", "SRGWiFi", "grupoice", "wifienable", "</MaxBitRate>", "VIDINTERNET" };
+                                    old_strings = new String[] { administrative, "autoconfig", "pppoepass", "SRGWiFi", "grupoice", "wifienable", "<Channel>7</Channel>", "VIDINTERNET" };
                                     new_strings = new String[] { technician, tb_username_pppoe.Text, password_pppoe_Base64, tb_ssid_wifi.Text, tb_password_wifi.Text, enable_wifi, channel, tb_vlan_internet.Text };
                                     misc.ModifyConfigFile(new_strings, old_strings, "./Configurations/SR630n_Ethernet_Escenario4_noVoIP.conf", "temp.conf", 8);
                                 }
