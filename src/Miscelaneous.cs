@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -115,8 +116,9 @@ namespace NorbeVan
 
         /// <summary>
         /// Writes template to output with tokens[i] replaced by values[i], for i from 0 to
-        /// count-1 in that order. Throws InvalidOperationException when the template can't be
-        /// read, the output can't be written or count exceeds either array.
+        /// count-1, in one pass over the template: a value once written is not searched again.
+        /// Throws InvalidOperationException when the template can't be read, the output can't be
+        /// written or count exceeds either array.
         /// </summary>
         public bool ModifyConfigFile(string[] values, string[] tokens, string template, string output, int count)
         {
@@ -125,10 +127,13 @@ namespace NorbeVan
             try
             {
                 string text = File.ReadAllText(template);
+                var pairs = new Dictionary<string, string>();
                 for (int i = 0; i < count; i++)
                 {
-                    text = text.Replace(tokens[i], values[i]);
+                    if (!pairs.ContainsKey(tokens[i])) pairs.Add(tokens[i], values[i]);
                 }
+                if (pairs.Count > 0)
+                    text = Regex.Replace(text, string.Join("|", pairs.Keys.Select(Regex.Escape)), m => pairs[m.Value]);
                 File.WriteAllText(output, text);
             }
             catch (Exception e) when (e is IOException || e is UnauthorizedAccessException)

@@ -57,7 +57,7 @@ namespace NorbeVan.Tests
         }
 
         [Fact]
-        public void Template_tokens_are_replaced_in_order_once_each()
+        public void Template_tokens_are_replaced_in_one_pass()
         {
             string dir = Path.Combine(Path.GetTempPath(), "norbevan-misc-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
@@ -66,11 +66,11 @@ namespace NorbeVan.Tests
             File.WriteAllText(output, "old and longer than what replaces it");
             try
             {
-                // "one" becomes "two" first, so both then become "2"; "<C>three</C>" holds its own
-                // token and is replaced once; the pair past count stays untouched.
+                // One pass: the "two" written for "one" is not replaced again, "<C>three</C>" holds
+                // its own token and is replaced once, and the pair past count stays untouched.
                 Assert.True(misc.ModifyConfigFile(new[] { "two", "2", "<C>three</C>\n<D/>", "x" },
                     new[] { "one", "two", "<C>three</C>", "<B>" }, template, output, 3));
-                Assert.Equal("<A>2</A><B>2</B><C>three</C>\n<D/>", File.ReadAllText(output));
+                Assert.Equal("<A>two</A><B>2</B><C>three</C>\n<D/>", File.ReadAllText(output));
 
                 Assert.Throws<InvalidOperationException>(() => misc.ModifyConfigFile(new[] { "x" }, new[] { "one", "two" }, template, output, 2));
                 Assert.Throws<InvalidOperationException>(() => misc.ModifyConfigFile(new[] { "x" }, new[] { "one" }, Path.Combine(dir, "missing.conf"), output, 1));
