@@ -121,6 +121,7 @@ namespace NorbeVan
                         cb_channel_wifi.SelectedIndex = 0;
                         break;
                     }
+                case 2:
                 case 3:
                     {
                         tb_username_pppoe.Text = misc.pppoe_username_default;

@@ -171,10 +171,11 @@ namespace NorbeVan
                     tb_password_pppoe.Text = misc.pppoe_password_default;
                     tb_ssid_wifi.Text = misc.wifi_ssid_default;
                     tb_password_wifi.Text = misc.wifi_password_default;
-                    // Index 0 is "Auto". Only scenarios 1, 3 and 4 reset the channel here.
+                    // Index 0 is "Auto". Scenarios 1 to 4 reset the channel here.
                     cb_channel_wifi.SelectedIndex = 0;
                     break;
 
+                case 2:
                 case 3:
                     tb_username_pppoe.Text = misc.pppoe_username_default;
                     tb_password_pppoe.Text = misc.pppoe_password_default;

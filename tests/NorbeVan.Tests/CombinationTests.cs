@@ -37,5 +37,22 @@ namespace NorbeVan.Tests
                 XDocument.Parse(config);
             }
         }
+
+        [Fact]
+        public void Layout_two_after_bridge_refills_PPPoE_and_WiFi()
+        {
+            Miscelaneous misc = new Miscelaneous();
+            foreach (string button in new[] { "bt_sr630n", "bt_sr616ac" })
+            {
+                using (Router router = new Router(2))
+                {
+                    Form page = Ui.Open<Form>(button);
+                    Ui.Pick(page, "rb_vdsl", "rb_bridge", "rb_scenario2");
+                    Ui.Press(page, "bt_configure");
+                    Assert.Contains("<Username>" + misc.pppoe_username_default + "</Username>", router.Config);
+                    Assert.Contains("<SSID>" + misc.wifi_ssid_default + "</SSID>", router.Config);
+                }
+            }
+        }
     }
 }
