@@ -17,7 +17,8 @@ namespace NorbeVan
             try
             {
                 // A null gateway only warns and leaves the form open for manual entry. A
-                // NullReferenceException warns and then closes the form.
+                // NullReferenceException warns and then closes the form once it loads, as Show
+                // is still to be called on it.
                 if (misc.GetDefaultGateway() != null)
                 {
                     tb_ip_cpe.Text = misc.GetDefaultGateway().ToString();
@@ -35,7 +36,7 @@ namespace NorbeVan
                 string title = "Aviso de error";
                 MessageBoxButtons buttons = MessageBoxButtons.OK;
                 DialogResult result = MessageBox.Show(message, title, buttons);
-                Close();
+                Load += (sender, e) => Close();
             }
 
             // The status label appears only while an upload or reset is in progress.

@@ -97,7 +97,7 @@ namespace NorbeVan
                 MessageBoxButtons buttons = MessageBoxButtons.OK;
                 DialogResult result;
                 result = MessageBox.Show(message, caption, buttons);
-                Close();
+                Load += (sender, e) => Close();
             }
 
             // The designer leaves this label visible; it is shown only while bt_configure_Click

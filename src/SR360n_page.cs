@@ -48,7 +48,7 @@ namespace NorbeVan
                 String caption = "Aviso de error";
                 MessageBoxButtons buttons = MessageBoxButtons.OK;
                 DialogResult result = MessageBox.Show(message, caption, buttons);
-                Close();
+                Load += (sender, e) => Close();
             }
 
             // The status label stays hidden until Configure is pressed.

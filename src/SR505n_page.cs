@@ -41,7 +41,7 @@ namespace NorbeVan
             {
                 MessageBoxButtons buttons = MessageBoxButtons.OK;
                 DialogResult result = MessageBox.Show("No se puede obtener el gateway", "Aviso de error", buttons);
-                Close();
+                Load += (sender, e) => Close();
             }
             lb_connecting.Hide();
         }

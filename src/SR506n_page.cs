@@ -58,7 +58,7 @@ namespace NorbeVan
                 var result = MessageBox.Show(p1, p2, b);
                 // Only the exception path closes the form. A null gateway shows the same message
                 // but leaves the form open.
-                Close();
+                Load += (sender, e) => Close();
             }
 
             lb_connecting.Hide(); // Esconder label

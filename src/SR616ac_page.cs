@@ -61,7 +61,7 @@ namespace NorbeVan
                 string title = "Aviso de error";
                 MessageBoxButtons buttons = MessageBoxButtons.OK;
                 DialogResult result = MessageBox.Show(msg, title, buttons);
-                this.Close();
+                this.Load += (sender, e) => this.Close();
             }
             lb_connecting.Hide();
             cb_line_2_enable.Checked = false;

@@ -115,7 +115,7 @@ namespace NorbeVan
                         String caption1 = "Aviso de error";
                         MessageBoxButtons buttons1 = MessageBoxButtons.OK;
                         DialogResult result1 = MessageBox.Show(message1, caption1, buttons1);
-                Close();
+                Load += (sender, e) => Close();
             }
 
             // The designer leaves this label visible. It is shown again only while a connection is
