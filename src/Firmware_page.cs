@@ -45,7 +45,7 @@ namespace NorbeVan
 
         private void tb_ip_cpe_TextChanged(object sender, EventArgs e)
         {
-            // The visibility of this label is the only validity flag that CheckCorrectInfo reads.
+            // The visibility of this label is the address's validity flag for CheckCorrectInfo.
             // The designer leaves it visible, so the address counts as invalid until the first
             // text change validates it. If the gateway is not found, the box stays empty, no
             // change fires, and the buttons refuse to act until the technician types an address.
@@ -58,6 +58,8 @@ namespace NorbeVan
             // The form is on screen whenever the button handlers run, so Visible reflects the
             // label's own Show/Hide state.
             if (lb_error_ip_cpe.Visible) return false;
+            // Text typed into the combo box leaves no model selected.
+            if (cb_firmware.SelectedIndex < 0) return false;
             return true;
         }
 
@@ -77,9 +79,8 @@ namespace NorbeVan
                     DialogResult result = MessageBox.Show(message, title, buttons);
                     if (result == DialogResult.Yes)
                     {
-                        // These defaults apply when SelectedIndex matches no case, such as -1
-                        // after text is typed into the combo box. That case sends the SR320n file
-                        // with screen 1.
+                        // CheckCorrectInfo refuses an index of -1, so one of the cases below
+                        // always replaces these defaults.
                         string firmware = misc.firmware_sr320n;
                         int screen = 1;
                         // The cases follow the item order of cb_firmware. Indices 4 and 5 (SR630n,

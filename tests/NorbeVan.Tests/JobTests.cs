@@ -165,7 +165,16 @@ namespace NorbeVan.Tests
             using (Router router = new Router(1))
             {
                 Firmware_page page = Ui.Open<Firmware_page>("button1");
+                ComboBox model = Ui.Get<ComboBox>(page, "cb_firmware");
+                model.SelectedIndex = -1;
+                model.Text = "SR999n";
                 List<string> shown = Ui.Press(page, "bt_upload");
+                Assert.Equal("Exite un error de datos.\n Favor revisar", shown.Single());
+                Assert.False(File.Exists(Path.Combine(router.Dir, "firmware.bin")));
+                page.Close();
+
+                page = Ui.Open<Firmware_page>("button1");
+                shown = Ui.Press(page, "bt_upload");
                 Assert.Equal("Firmware enviado.\nEl equipo se va a reiniciar.", shown.Last());
                 Assert.Equal(File.ReadAllBytes(misc.firmware_sr320n), File.ReadAllBytes(Path.Combine(router.Dir, "firmware.bin")));
 
