@@ -171,9 +171,8 @@ namespace NorbeVan.Tests
                 List<string> shown = Ui.Press(page, "bt_upload");
                 Assert.Equal("Exite un error de datos.\n Favor revisar", shown.Single());
                 Assert.False(File.Exists(Path.Combine(router.Dir, "firmware.bin")));
-                page.Close();
 
-                page = Ui.Open<Firmware_page>("button1");
+                model.SelectedIndex = 0;
                 shown = Ui.Press(page, "bt_upload");
                 Assert.Equal("Firmware enviado.\nEl equipo se va a reiniciar.", shown.Last());
                 Assert.Equal(File.ReadAllBytes(misc.firmware_sr320n), File.ReadAllBytes(Path.Combine(router.Dir, "firmware.bin")));
