@@ -40,7 +40,7 @@ namespace NorbeVan
             this.bt_sr630n = new System.Windows.Forms.Button();
             this.bt_sr616ac = new System.Windows.Forms.Button();
             this.label2 = new System.Windows.Forms.Label();
-            this.button1 = new System.Windows.Forms.Button();
+            this.bt_firmware = new System.Windows.Forms.Button();
             this.pictureBox2 = new System.Windows.Forms.PictureBox();
             this.pictureBox1 = new System.Windows.Forms.PictureBox();
             this.lb_version = new System.Windows.Forms.Label();
@@ -199,20 +199,20 @@ namespace NorbeVan
             this.label2.TabIndex = 9;
             this.label2.Text = "Actualización de firmware";
             // 
-            // button1
+            // bt_firmware
             // 
-            this.button1.BackColor = System.Drawing.Color.Transparent;
-            this.button1.BackgroundImage = global::NorbeVan.Properties.Resources.firmware_upgrade;
-            this.button1.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
-            this.button1.FlatAppearance.BorderSize = 0;
-            this.button1.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.button1.Location = new System.Drawing.Point(438, 54);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(330, 159);
-            this.button1.TabIndex = 3;
-            this.button1.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
-            this.button1.UseVisualStyleBackColor = false;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.bt_firmware.BackColor = System.Drawing.Color.Transparent;
+            this.bt_firmware.BackgroundImage = global::NorbeVan.Properties.Resources.firmware_upgrade;
+            this.bt_firmware.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
+            this.bt_firmware.FlatAppearance.BorderSize = 0;
+            this.bt_firmware.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.bt_firmware.Location = new System.Drawing.Point(438, 54);
+            this.bt_firmware.Name = "bt_firmware";
+            this.bt_firmware.Size = new System.Drawing.Size(330, 159);
+            this.bt_firmware.TabIndex = 3;
+            this.bt_firmware.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
+            this.bt_firmware.UseVisualStyleBackColor = false;
+            this.bt_firmware.Click += new System.EventHandler(this.bt_firmware_Click);
             // 
             // pictureBox2
             // 
@@ -260,7 +260,7 @@ namespace NorbeVan
             this.Controls.Add(this.label3);
             this.Controls.Add(this.lb_version);
             this.Controls.Add(this.label2);
-            this.Controls.Add(this.button1);
+            this.Controls.Add(this.bt_firmware);
             this.Controls.Add(this.pictureBox2);
             this.Controls.Add(this.pictureBox1);
             this.Controls.Add(this.groupBox3);
@@ -294,7 +294,7 @@ namespace NorbeVan
         private System.Windows.Forms.Button bt_sr616ac;
         private System.Windows.Forms.PictureBox pictureBox1;
         private System.Windows.Forms.PictureBox pictureBox2;
-        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Button bt_firmware;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.Label lb_version;
         private System.Windows.Forms.Label label3;

@@ -57,7 +57,7 @@ namespace NorbeVan
             sr616ac.Show();
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void bt_firmware_Click(object sender, EventArgs e)
         {
             // The firmware page, rather than this menu, handles model selection and the router
             // address.

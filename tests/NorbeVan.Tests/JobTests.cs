@@ -40,7 +40,7 @@ namespace NorbeVan.Tests
                 { "bt_sr320n", typeof(SR320n_page) }, { "bt_sr360n", typeof(SR360n_page) },
                 { "bt_sr505n", typeof(SR505n_page) }, { "bt_sr506n", typeof(SR506n_page) },
                 { "bt_sr630n", typeof(SR630n_page) }, { "bt_sr616ac", typeof(SR616ac_page) },
-                { "button1", typeof(Firmware_page) }
+                { "bt_firmware", typeof(Firmware_page) }
             };
             foreach (KeyValuePair<string, Type> pair in pages)
             {
@@ -164,7 +164,7 @@ namespace NorbeVan.Tests
         {
             using (Router router = new Router(1))
             {
-                Firmware_page page = Ui.Open<Firmware_page>("button1");
+                Firmware_page page = Ui.Open<Firmware_page>("bt_firmware");
                 ComboBox model = Ui.Get<ComboBox>(page, "cb_firmware");
                 model.SelectedIndex = -1;
                 model.Text = "SR999n";
@@ -178,7 +178,7 @@ namespace NorbeVan.Tests
                 Assert.Equal(File.ReadAllBytes(misc.firmware_sr320n), File.ReadAllBytes(Path.Combine(router.Dir, "firmware.bin")));
 
                 File.WriteAllText(Path.Combine(router.Dir, "config.conf"), "<Configuration/>");
-                page = Ui.Open<Firmware_page>("button1");
+                page = Ui.Open<Firmware_page>("bt_firmware");
                 shown = Ui.Press(page, "bt_freset");
                 Assert.Equal("FRESET exitoso.\nEl equipo se va a reiniciar.", shown.Last());
                 Assert.Null(router.Config);
