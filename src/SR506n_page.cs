@@ -44,18 +44,18 @@ namespace NorbeVan
                 }
                 else
                 {
-                    string p1 = "No se puede obtener el gateway";
-                    string p2 = "Aviso de error";
-                    var b = MessageBoxButtons.OK;
-                    var result = MessageBox.Show(p1, p2, b);
+                    string message = "No se puede obtener el gateway";
+                    string caption = "Aviso de error";
+                    var buttons = MessageBoxButtons.OK;
+                    var result = MessageBox.Show(message, caption, buttons);
                 }
             }
             catch (NullReferenceException)
             {
-                string p1 = "No se puede obtener el gateway";
-                string p2 = "Aviso de error";
-                var b = MessageBoxButtons.OK;
-                var result = MessageBox.Show(p1, p2, b);
+                string message = "No se puede obtener el gateway";
+                string caption = "Aviso de error";
+                var buttons = MessageBoxButtons.OK;
+                var result = MessageBox.Show(message, caption, buttons);
                 // Only the exception path closes the form. A null gateway shows the same message
                 // but leaves the form open.
                 Load += (sender, e) => Close();
@@ -274,27 +274,27 @@ namespace NorbeVan
             try
             {
                 // Convertir y Codica Password de PPPoE
-                byte[] toBase64Array = System.Text.Encoding.UTF8.GetBytes(tb_password_pppoe.Text);
+                byte[] password_pppoe_bytes = System.Text.Encoding.UTF8.GetBytes(tb_password_pppoe.Text);
                 // Only the PPPoE password goes into the file as Base64 of its UTF-8 bytes: "abc"
                 // becomes "YWJj". Username, SSID and Wi-Fi password go in as typed.
-                string base64Str = Convert.ToBase64String(toBase64Array);
+                string base64_password_pppoe = Convert.ToBase64String(password_pppoe_bytes);
 
                 // Modificar valores
-                string nextLine = "FALSE";
-                string[] c1, c2;
+                string wifi_enable = "FALSE";
+                string[] tokens, values;
                 // This token is replaced by itself followed by a SupportPassword line. The admin
                 // line stays in the file and the support line is added after it.
-                string backupUsername = "<AdminPassword>ADMIN_PASSWORD_BASE64_PLACEHOLDER</AdminPassword>";
-                string usernameSupport = backupUsername + "\n<SupportPassword>" + misc.new_support_password +
+                string adminPassword = "<AdminPassword>ADMIN_PASSWORD_BASE64_PLACEHOLDER</AdminPassword>";
+                string adminSupportPassword = adminPassword + "\n<SupportPassword>" + misc.new_support_password +
                                         "</SupportPassword>";
                 // Fills the "wifienable" token. SSID and password are still written when Wi-Fi is
                 // off; only this flag changes.
                 if (cb_enable_wifi.Checked)
-                    nextLine = "TRUE";
+                    wifi_enable = "TRUE";
 
-                // Every c1/c2 pair is matched by position: c1[i] is the token and c2[i] its value.
-                // The last argument equals the array length (7, 1, 10, 9, 8 or 2). Adding a token
-                // means changing both arrays and that count.
+                // tokens and values are matched by position: tokens[i] is the token and values[i]
+                // its value. The last argument equals the array length (7, 1, 10, 9, 8 or 2).
+                // Adding a token means changing both arrays and that count.
                 switch (technology)
                 {
                     case 0:
@@ -302,50 +302,50 @@ namespace NorbeVan
                         {
                             case 0:
                                 // Definir templates
-                                c1 = new string[] { backupUsername, "autoconfig", "pppoepass", "SRGWiFi", "grupoice",
-                                                    "wifienable", "</MaxBitRate>" };
+                                tokens = new string[] { adminPassword, "autoconfig", "pppoepass", "SRGWiFi", "grupoice",
+                                                        "wifienable", "</MaxBitRate>" };
                                 // GetChannel is evaluated here, so the channel in use is the one
                                 // selected when Configure is pressed.
-                                c2 = new string[] { usernameSupport, tb_username_pppoe.Text, base64Str,
-                                                    tb_ssid_wifi.Text, tb_password_wifi.Text, nextLine, GetChannel() };
-                                misc.ModifyConfigFile(c2, c1, "./Configurations/SR506n_ADSL_Escenario1.conf",
+                                values = new string[] { adminSupportPassword, tb_username_pppoe.Text, base64_password_pppoe,
+                                                        tb_ssid_wifi.Text, tb_password_wifi.Text, wifi_enable, GetChannel() };
+                                misc.ModifyConfigFile(values, tokens, "./Configurations/SR506n_ADSL_Escenario1.conf",
                                                       "temp.conf", 7);
                                 break;
                             case 1:
                                 // Definir templates
-                                c1 = new string[] { backupUsername, "autoconfig", "pppoepass", "SRGWiFi", "grupoice",
-                                                    "wifienable", "</MaxBitRate>" };
-                                c2 = new string[] { usernameSupport, tb_username_pppoe.Text, base64Str,
-                                                    tb_ssid_wifi.Text, tb_password_wifi.Text, nextLine, GetChannel() };
-                                misc.ModifyConfigFile(c2, c1, "./Configurations/SR506n_ADSL_Escenario2.conf",
+                                tokens = new string[] { adminPassword, "autoconfig", "pppoepass", "SRGWiFi", "grupoice",
+                                                        "wifienable", "</MaxBitRate>" };
+                                values = new string[] { adminSupportPassword, tb_username_pppoe.Text, base64_password_pppoe,
+                                                        tb_ssid_wifi.Text, tb_password_wifi.Text, wifi_enable, GetChannel() };
+                                misc.ModifyConfigFile(values, tokens, "./Configurations/SR506n_ADSL_Escenario2.conf",
                                                       "temp.conf", 7);
                                 break;
                             case 2:
                                 // Definir templates
-                                c1 = new string[] { backupUsername, "autoconfig", "pppoepass", "SRGWiFi", "grupoice",
-                                                    "wifienable", "</MaxBitRate>" };
-                                c2 = new string[] { usernameSupport, tb_username_pppoe.Text, base64Str,
-                                                    tb_ssid_wifi.Text, tb_password_wifi.Text, nextLine, GetChannel() };
-                                misc.ModifyConfigFile(c2, c1, "./Configurations/SR506n_ADSL_Escenario3.conf",
+                                tokens = new string[] { adminPassword, "autoconfig", "pppoepass", "SRGWiFi", "grupoice",
+                                                        "wifienable", "</MaxBitRate>" };
+                                values = new string[] { adminSupportPassword, tb_username_pppoe.Text, base64_password_pppoe,
+                                                        tb_ssid_wifi.Text, tb_password_wifi.Text, wifi_enable, GetChannel() };
+                                misc.ModifyConfigFile(values, tokens, "./Configurations/SR506n_ADSL_Escenario3.conf",
                                                       "temp.conf", 7);
                                 break;
                             case 3:
                                 // Definir templates
-                                c1 = new string[] { backupUsername, "autoconfig", "pppoepass", "SRGWiFi", "grupoice",
-                                                    "wifienable", "</MaxBitRate>" };
-                                c2 = new string[] { usernameSupport, tb_username_pppoe.Text, base64Str,
-                                                    tb_ssid_wifi.Text, tb_password_wifi.Text, nextLine, GetChannel() };
-                                misc.ModifyConfigFile(c2, c1, "./Configurations/SR506n_ADSL_Escenario4.conf",
+                                tokens = new string[] { adminPassword, "autoconfig", "pppoepass", "SRGWiFi", "grupoice",
+                                                        "wifienable", "</MaxBitRate>" };
+                                values = new string[] { adminSupportPassword, tb_username_pppoe.Text, base64_password_pppoe,
+                                                        tb_ssid_wifi.Text, tb_password_wifi.Text, wifi_enable, GetChannel() };
+                                misc.ModifyConfigFile(values, tokens, "./Configurations/SR506n_ADSL_Escenario4.conf",
                                                       "temp.conf", 7);
                                 break;
                             // The ADSL bridge template only gets the support password line. No
                             // PPPoE, Wi-Fi or VLAN values are written.
                             case 4:
                                 // Definir templates
-                                c1 = new string[] { backupUsername };
-                                c2 = new string[] { usernameSupport };
+                                tokens = new string[] { adminPassword };
+                                values = new string[] { adminSupportPassword };
 
-                                misc.ModifyConfigFile(c2, c1, "./Configurations/SR506n_bridge_ADSL.conf",
+                                misc.ModifyConfigFile(values, tokens, "./Configurations/SR506n_bridge_ADSL.conf",
                                                       "temp.conf", 1);
                                 break;
                         }
@@ -355,62 +355,62 @@ namespace NorbeVan
                         {
                             case 0:
                                 // Definir templates
-                                c1 = new string[] { backupUsername, "autoconfig", "pppoepass", "SRGWiFi", "grupoice",
-                                                    "wifienable", "</MaxBitRate>", "VIDINTERNET", "VIDVOIP", "VIDIPTV"};
+                                tokens = new string[] { adminPassword, "autoconfig", "pppoepass", "SRGWiFi", "grupoice",
+                                                        "wifienable", "</MaxBitRate>", "VIDINTERNET", "VIDVOIP", "VIDIPTV"};
                                 // The VLAN tokens follow the boxes enabled for each layout: all
                                 // three here, VoIP dropped in layouts 2 and 3, only Internet in
                                 // layout 4 and bridge.
-                                c2 = new string[] { usernameSupport, tb_username_pppoe.Text, base64Str,
-                                                    tb_ssid_wifi.Text, tb_password_wifi.Text,
-                                                    nextLine, GetChannel(),
-                                                    tb_vlan_internet.Text, tb_vlan_voip.Text,
-                                                    tb_vlan_iptv.Text};
-                                misc.ModifyConfigFile(c2, c1, "./Configurations/SR506n_VDSL_Escenario1.conf",
+                                values = new string[] { adminSupportPassword, tb_username_pppoe.Text, base64_password_pppoe,
+                                                        tb_ssid_wifi.Text, tb_password_wifi.Text,
+                                                        wifi_enable, GetChannel(),
+                                                        tb_vlan_internet.Text, tb_vlan_voip.Text,
+                                                        tb_vlan_iptv.Text};
+                                misc.ModifyConfigFile(values, tokens, "./Configurations/SR506n_VDSL_Escenario1.conf",
                                                       "temp.conf", 10);
                                 break;
                             // VoIP is left out to match rb_scenario2_CheckedChanged, which
                             // disables that box.
                             case 1:
                                 // Definir templates
-                                c1 = new string[] { backupUsername, "autoconfig", "pppoepass", "SRGWiFi", "grupoice",
-                                                    "wifienable", "</MaxBitRate>", "VIDINTERNET", "VIDIPTV"};
-                                c2 = new string[] { usernameSupport, tb_username_pppoe.Text, base64Str,
-                                                    tb_ssid_wifi.Text, tb_password_wifi.Text,
-                                                    nextLine, GetChannel(),
-                                                    tb_vlan_internet.Text, tb_vlan_iptv.Text};
-                                misc.ModifyConfigFile(c2, c1, "./Configurations/SR506n_VDSL_Escenario2.conf",
+                                tokens = new string[] { adminPassword, "autoconfig", "pppoepass", "SRGWiFi", "grupoice",
+                                                        "wifienable", "</MaxBitRate>", "VIDINTERNET", "VIDIPTV"};
+                                values = new string[] { adminSupportPassword, tb_username_pppoe.Text, base64_password_pppoe,
+                                                        tb_ssid_wifi.Text, tb_password_wifi.Text,
+                                                        wifi_enable, GetChannel(),
+                                                        tb_vlan_internet.Text, tb_vlan_iptv.Text};
+                                misc.ModifyConfigFile(values, tokens, "./Configurations/SR506n_VDSL_Escenario2.conf",
                                                       "temp.conf", 9);
                                 break;
                             case 2:
                                 // Definir templates
-                                c1 = new string[] { backupUsername, "autoconfig", "pppoepass", "SRGWiFi", "grupoice",
-                                                    "wifienable", "</MaxBitRate>", "VIDINTERNET", "VIDIPTV"};
-                                c2 = new string[] { usernameSupport, tb_username_pppoe.Text, base64Str,
-                                                    tb_ssid_wifi.Text, tb_password_wifi.Text,
-                                                    nextLine, GetChannel(),
-                                                    tb_vlan_internet.Text, tb_vlan_iptv.Text};
-                                misc.ModifyConfigFile(c2, c1, "./Configurations/SR506n_VDSL_Escenario3.conf",
+                                tokens = new string[] { adminPassword, "autoconfig", "pppoepass", "SRGWiFi", "grupoice",
+                                                        "wifienable", "</MaxBitRate>", "VIDINTERNET", "VIDIPTV"};
+                                values = new string[] { adminSupportPassword, tb_username_pppoe.Text, base64_password_pppoe,
+                                                        tb_ssid_wifi.Text, tb_password_wifi.Text,
+                                                        wifi_enable, GetChannel(),
+                                                        tb_vlan_internet.Text, tb_vlan_iptv.Text};
+                                misc.ModifyConfigFile(values, tokens, "./Configurations/SR506n_VDSL_Escenario3.conf",
                                                       "temp.conf", 9);
                                 break;
                             case 3:
                                 // Definir templates
-                                c1 = new string[] { backupUsername, "autoconfig", "pppoepass", "SRGWiFi", "grupoice",
-                                                    "wifienable", "</MaxBitRate>", "VIDINTERNET"};
-                                c2 = new string[] { usernameSupport, tb_username_pppoe.Text, base64Str,
-                                                    tb_ssid_wifi.Text, tb_password_wifi.Text,
-                                                    nextLine, GetChannel(),
-                                                    tb_vlan_internet.Text};
-                                misc.ModifyConfigFile(c2, c1, "./Configurations/SR506n_VDSL_Escenario4.conf",
+                                tokens = new string[] { adminPassword, "autoconfig", "pppoepass", "SRGWiFi", "grupoice",
+                                                        "wifienable", "</MaxBitRate>", "VIDINTERNET"};
+                                values = new string[] { adminSupportPassword, tb_username_pppoe.Text, base64_password_pppoe,
+                                                        tb_ssid_wifi.Text, tb_password_wifi.Text,
+                                                        wifi_enable, GetChannel(),
+                                                        tb_vlan_internet.Text};
+                                misc.ModifyConfigFile(values, tokens, "./Configurations/SR506n_VDSL_Escenario4.conf",
                                                       "temp.conf", 8);
                                 break;
                             // The VDSL and Ethernet bridge templates take the support line and the
                             // Internet VLAN only.
                             case 4:
                                 // Definir templates
-                                c1 = new string[] { backupUsername, "VIDINTERNET"};
-                                c2 = new string[] { usernameSupport, tb_vlan_internet.Text};
+                                tokens = new string[] { adminPassword, "VIDINTERNET"};
+                                values = new string[] { adminSupportPassword, tb_vlan_internet.Text};
 
-                                misc.ModifyConfigFile(c2, c1, "./Configurations/SR506n_bridge_VDSL.conf",
+                                misc.ModifyConfigFile(values, tokens, "./Configurations/SR506n_bridge_VDSL.conf",
                                                       "temp.conf", 2);
                                 break;
                         }
@@ -420,55 +420,55 @@ namespace NorbeVan
                         {
                             case 0:
                                 // Definir templates
-                                c1 = new string[] { backupUsername, "autoconfig", "pppoepass", "SRGWiFi", "grupoice",
-                                                    "wifienable", "</MaxBitRate>", "VIDINTERNET", "VIDVOIP", "VIDIPTV"};
-                                c2 = new string[] { usernameSupport, tb_username_pppoe.Text, base64Str,
-                                                    tb_ssid_wifi.Text, tb_password_wifi.Text,
-                                                    nextLine, GetChannel(),
-                                                    tb_vlan_internet.Text, tb_vlan_voip.Text,
-                                                    tb_vlan_iptv.Text};
-                                misc.ModifyConfigFile(c2, c1, "./Configurations/SR506n_Ethernet_Escenario1.conf",
+                                tokens = new string[] { adminPassword, "autoconfig", "pppoepass", "SRGWiFi", "grupoice",
+                                                        "wifienable", "</MaxBitRate>", "VIDINTERNET", "VIDVOIP", "VIDIPTV"};
+                                values = new string[] { adminSupportPassword, tb_username_pppoe.Text, base64_password_pppoe,
+                                                        tb_ssid_wifi.Text, tb_password_wifi.Text,
+                                                        wifi_enable, GetChannel(),
+                                                        tb_vlan_internet.Text, tb_vlan_voip.Text,
+                                                        tb_vlan_iptv.Text};
+                                misc.ModifyConfigFile(values, tokens, "./Configurations/SR506n_Ethernet_Escenario1.conf",
                                                       "temp.conf", 10);
                                 break;
                             case 1:
                                 // Definir templates
-                                c1 = new string[] { backupUsername, "autoconfig", "pppoepass", "SRGWiFi", "grupoice",
-                                                    "wifienable", "</MaxBitRate>", "VIDINTERNET", "VIDIPTV"};
-                                c2 = new string[] { usernameSupport, tb_username_pppoe.Text, base64Str,
-                                                    tb_ssid_wifi.Text, tb_password_wifi.Text,
-                                                    nextLine, GetChannel(),
-                                                    tb_vlan_internet.Text, tb_vlan_iptv.Text};
-                                misc.ModifyConfigFile(c2, c1, "./Configurations/SR506n_Ethernet_Escenario2.conf",
+                                tokens = new string[] { adminPassword, "autoconfig", "pppoepass", "SRGWiFi", "grupoice",
+                                                        "wifienable", "</MaxBitRate>", "VIDINTERNET", "VIDIPTV"};
+                                values = new string[] { adminSupportPassword, tb_username_pppoe.Text, base64_password_pppoe,
+                                                        tb_ssid_wifi.Text, tb_password_wifi.Text,
+                                                        wifi_enable, GetChannel(),
+                                                        tb_vlan_internet.Text, tb_vlan_iptv.Text};
+                                misc.ModifyConfigFile(values, tokens, "./Configurations/SR506n_Ethernet_Escenario2.conf",
                                                       "temp.conf", 9);
                                 break;
                             case 2:
                                 // Definir templates
-                                c1 = new string[] { backupUsername, "autoconfig", "pppoepass", "SRGWiFi", "grupoice",
-                                                    "wifienable", "</MaxBitRate>", "VIDINTERNET", "VIDIPTV"};
-                                c2 = new string[] { usernameSupport, tb_username_pppoe.Text, base64Str,
-                                                    tb_ssid_wifi.Text, tb_password_wifi.Text,
-                                                    nextLine, GetChannel(),
-                                                    tb_vlan_internet.Text, tb_vlan_iptv.Text};
-                                misc.ModifyConfigFile(c2, c1, "./Configurations/SR506n_Ethernet_Escenario3.conf",
+                                tokens = new string[] { adminPassword, "autoconfig", "pppoepass", "SRGWiFi", "grupoice",
+                                                        "wifienable", "</MaxBitRate>", "VIDINTERNET", "VIDIPTV"};
+                                values = new string[] { adminSupportPassword, tb_username_pppoe.Text, base64_password_pppoe,
+                                                        tb_ssid_wifi.Text, tb_password_wifi.Text,
+                                                        wifi_enable, GetChannel(),
+                                                        tb_vlan_internet.Text, tb_vlan_iptv.Text};
+                                misc.ModifyConfigFile(values, tokens, "./Configurations/SR506n_Ethernet_Escenario3.conf",
                                                       "temp.conf", 9);
                                 break;
                             case 3:
                                 // Definir templates
-                                c1 = new string[] { backupUsername, "autoconfig", "pppoepass", "SRGWiFi", "grupoice",
-                                                    "wifienable", "</MaxBitRate>", "VIDINTERNET"};
-                                c2 = new string[] { usernameSupport, tb_username_pppoe.Text, base64Str,
-                                                    tb_ssid_wifi.Text, tb_password_wifi.Text,
-                                                    nextLine, GetChannel(),
-                                                    tb_vlan_internet.Text};
-                                misc.ModifyConfigFile(c2, c1, "./Configurations/SR506n_Ethernet_Escenario4.conf",
+                                tokens = new string[] { adminPassword, "autoconfig", "pppoepass", "SRGWiFi", "grupoice",
+                                                        "wifienable", "</MaxBitRate>", "VIDINTERNET"};
+                                values = new string[] { adminSupportPassword, tb_username_pppoe.Text, base64_password_pppoe,
+                                                        tb_ssid_wifi.Text, tb_password_wifi.Text,
+                                                        wifi_enable, GetChannel(),
+                                                        tb_vlan_internet.Text};
+                                misc.ModifyConfigFile(values, tokens, "./Configurations/SR506n_Ethernet_Escenario4.conf",
                                                       "temp.conf", 8);
                                 break;
                             case 4:
                                 // Definir templates
-                                c1 = new string[] { backupUsername, "VIDINTERNET"};
-                                c2 = new string[] { usernameSupport, tb_vlan_internet.Text};
+                                tokens = new string[] { adminPassword, "VIDINTERNET"};
+                                values = new string[] { adminSupportPassword, tb_vlan_internet.Text};
 
-                                misc.ModifyConfigFile(c2, c1, "./Configurations/SR506n_bridge_Ethernet.conf",
+                                misc.ModifyConfigFile(values, tokens, "./Configurations/SR506n_bridge_Ethernet.conf",
                                                       "temp.conf", 2);
                                 break;
                         }
@@ -502,10 +502,10 @@ namespace NorbeVan
                 if (misc.ConnectivitytoGateway(tb_ip_cpe.Text))
                 {
                     lb_connecting.Text = "Conectado";
-                    string p1 = "Está apunto de configurar el equipo ¿Desea continuar?";
-                    string p2 = "Aviso de configuración";
-                    var b = MessageBoxButtons.YesNo;
-                    var result = MessageBox.Show(p1, p2, b);
+                    string message = "Está apunto de configurar el equipo ¿Desea continuar?";
+                    string caption = "Aviso de configuración";
+                    var buttons = MessageBoxButtons.YesNo;
+                    var result = MessageBox.Show(message, caption, buttons);
 
                     if (result == DialogResult.Yes)
                     {
@@ -517,10 +517,10 @@ namespace NorbeVan
                             // Enviar archivo de configuración
                             if (misc.SendConfigFile(tb_ip_cpe.Text, 1))
                             {
-                                p1 = "Configuración enviada.\nEl equipo se va a reiniciar.";
-                                p2 = "Aviso de configuración";
-                                b = MessageBoxButtons.OK;
-                                result = MessageBox.Show(p1, p2, b);
+                                message = "Configuración enviada.\nEl equipo se va a reiniciar.";
+                                caption = "Aviso de configuración";
+                                buttons = MessageBoxButtons.OK;
+                                result = MessageBox.Show(message, caption, buttons);
                                 // Closing only after a successful send; on any failure the form
                                 // stays open with the entries intact for another try.
                                 Close(); // regresar a la página de acceso
@@ -529,18 +529,18 @@ namespace NorbeVan
                             {
                                 // configuración no enviada, aviso de error
                                 lb_connecting.Text = "Configuración no enviada";
-                                p1 = "Configuración no se pudo enviar";
-                                p2 = "Aviso de error";
-                                b = MessageBoxButtons.OK;
-                                result = MessageBox.Show(p1, p2, b);
+                                message = "Configuración no se pudo enviar";
+                                caption = "Aviso de error";
+                                buttons = MessageBoxButtons.OK;
+                                result = MessageBox.Show(message, caption, buttons);
                             }
                         }
                         else
                         {
-                            p1 = "Configuración no ha podido ser creada";
-                            p2 = "Aviso de error";
-                            b = MessageBoxButtons.OK;
-                            result = MessageBox.Show(p1, p2, b);
+                            message = "Configuración no ha podido ser creada";
+                            caption = "Aviso de error";
+                            buttons = MessageBoxButtons.OK;
+                            result = MessageBox.Show(message, caption, buttons);
                         }
                     }
                     lb_connecting.Hide(); // Esconder label
@@ -550,20 +550,20 @@ namespace NorbeVan
                     // No se puede conectar con CPE, mostrar aviso de error
                     lb_connecting.Show();
                     lb_connecting.Text = "No Conectado";
-                    string p1 = "No se puede conectar con el equipo";
-                    string p2 = "Aviso de error";
-                    var b = MessageBoxButtons.OK;
-                    var result = MessageBox.Show(p1, p2, b);
+                    string message = "No se puede conectar con el equipo";
+                    string caption = "Aviso de error";
+                    var buttons = MessageBoxButtons.OK;
+                    var result = MessageBox.Show(message, caption, buttons);
                     lb_connecting.Hide();
                 }
             }
             else
             {
                 // Datos incorrectos, mostrar aviso de error
-                string p1 = "Exite un error de datos.\n Favor revisar";
-                string p2 = "Aviso de error";
-                var b = MessageBoxButtons.OK;
-                var result = MessageBox.Show(p1, p2, b);
+                string message = "Exite un error de datos.\n Favor revisar";
+                string caption = "Aviso de error";
+                var buttons = MessageBoxButtons.OK;
+                var result = MessageBox.Show(message, caption, buttons);
                 lb_connecting.Hide();
             }
         }
