@@ -288,7 +288,7 @@ namespace NorbeVan
             this.bt_configure.TabIndex = 73;
             this.bt_configure.Text = "Configurar";
             this.bt_configure.UseVisualStyleBackColor = false;
-            this.bt_configure.Click += new System.EventHandler(this.bt_configure_Click_1);
+            this.bt_configure.Click += new System.EventHandler(this.bt_configure_Click);
             // 
             // label2
             // 

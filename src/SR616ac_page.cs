@@ -30,7 +30,7 @@ namespace NorbeVan
         /// tokens whole, tags included.
         /// </summary>
         private string wlenable = "<WlEnbl>1</WlEnbl>";
-        private string wlenbslsid = "<WlEnblSsid>1</WlEnblSsid>";
+        private string wlenblssid = "<WlEnblSsid>1</WlEnblSsid>";
 
         public SR616ac_page()
         {
@@ -208,7 +208,7 @@ namespace NorbeVan
                 // Setting Checked raises cb_enable_wifi_CheckedChanged, which calls this method
                 // again with the same value. The guard means the second pass finds the box already
                 // in the wanted state, so the nesting stops after one level.
-                if (!(cb_enable_wifi.Checked))
+                if (!cb_enable_wifi.Checked)
                 {
                     cb_enable_wifi.Checked = true;
                 }
@@ -221,7 +221,7 @@ namespace NorbeVan
                 // The full elements are stored rather than a flag, so FillFileConfig can drop them
                 // into the params_new arrays unchanged.
                 wlenable = "<WlEnbl>1</WlEnbl>";
-                wlenbslsid = "<WlEnblSsid>1</WlEnblSsid>";
+                wlenblssid = "<WlEnblSsid>1</WlEnblSsid>";
             } 
             else 
             {
@@ -237,7 +237,7 @@ namespace NorbeVan
                 lb_channel_wifi.Enabled = false;
                 cb_channel_wifi.Enabled = false;
                 wlenable = "<WlEnbl>0</WlEnbl>";
-                wlenbslsid = "<WlEnblSsid>0</WlEnblSsid>";
+                wlenblssid = "<WlEnblSsid>0</WlEnblSsid>";
             }
         }
         /// <summary>
@@ -353,24 +353,24 @@ namespace NorbeVan
                 // The WiFi enable value comes from misc.isBoolean, while the VoIP line flags use
                 // misc.isBooleanSR630n. The two are passed to different tokens and are not
                 // interchangeable.
-                string wp_enable = misc.isBoolean(cb_enable_wifi.Checked);
+                string enable_wifi = misc.isBoolean(cb_enable_wifi.Checked);
                 // Only the PPPoE password and the two VoIP line passwords are Base64-encoded from
                 // their UTF-8 bytes. The WiFi password goes into the template as typed. For
                 // example, "abc" is the bytes 61 62 63, which encode to "YWJj". An empty box
                 // encodes to an empty string.
-                byte[] wp_password_read = Encoding.UTF8.GetBytes(tb_password_pppoe.Text);
-                string wp_password_encoded = System.Convert.ToBase64String(wp_password_read);
+                byte[] password_pppoe_Bytes = Encoding.UTF8.GetBytes(tb_password_pppoe.Text);
+                string password_pppoe_Base64 = System.Convert.ToBase64String(password_pppoe_Bytes);
 
-                byte[] wp_password_read_line_1 = Encoding.UTF8.GetBytes(tb_password_line_1.Text);
-                string wp_password_encoded_line_1 = System.Convert.ToBase64String(wp_password_read_line_1);
+                byte[] password_line_1_Bytes = Encoding.UTF8.GetBytes(tb_password_line_1.Text);
+                string password_line_1_Base64 = System.Convert.ToBase64String(password_line_1_Bytes);
 
-                byte[] wp_password_read_line_2 = Encoding.UTF8.GetBytes(tb_password_line_2.Text);
-                string wp_password_encoded_line_2 = System.Convert.ToBase64String(wp_password_read_line_2);
+                byte[] password_line_2_Bytes = Encoding.UTF8.GetBytes(tb_password_line_2.Text);
+                string password_line_2_Base64 = System.Convert.ToBase64String(password_line_2_Bytes);
                 // The combo lists "Auto" first and then channels 1 to 11, so the index written
                 // equals the channel number and "Auto" is written as 0. For example, picking "6"
                 // gives "<Channel>6</Channel>". With nothing selected SelectedIndex is -1, and
                 // that number is what gets written.
-                string wp_channel = "<Channel>" + cb_channel_wifi.SelectedIndex.ToString() + "</Channel>";
+                string channel = "<Channel>" + cb_channel_wifi.SelectedIndex.ToString() + "</Channel>";
                 string admin_pass = "<AdminPassword>ADMIN_PASSWORD_PLACEHOLDER</AdminPassword>";
                 // This replaces the template's single admin element with two lines joined by "\n",
                 // the admin element and a support password element. The filled file therefore has
@@ -414,19 +414,19 @@ namespace NorbeVan
                                             params_new = new string[] {
                                                 adminpass_supportpass,
                                                 tb_username_pppoe.Text,
-                                                wp_password_encoded,
+                                                password_pppoe_Base64,
                                                 tb_ssid_wifi.Text,
                                                 tb_password_wifi.Text,
-                                                wp_enable,
+                                                enable_wifi,
                                                 this.wlenable, 
-                                                this.wlenbslsid,
-                                                wp_channel,
+                                                this.wlenblssid,
+                                                channel,
                                                 misc.isBooleanSR630n(cb_line_1_enable.Checked),
                                                 tb_username_line_1.Text,
-                                                wp_password_encoded_line_1,
+                                                password_line_1_Base64,
                                                 misc.isBooleanSR630n(cb_line_2_enable.Checked),
                                                 tb_username_line_2.Text,
-                                                wp_password_encoded_line_2
+                                                password_line_2_Base64
                                             };
                                             misc.ModifyConfigFile(params_new, params_fix, "./Configurations/SR616ac_ADSL_Escenario1.conf", "temp.conf", 15);
                                         }
@@ -446,13 +446,13 @@ namespace NorbeVan
                                             params_new = new string[] {
                                                 adminpass_supportpass,
                                                 tb_username_pppoe.Text,
-                                                wp_password_encoded,
+                                                password_pppoe_Base64,
                                                 tb_ssid_wifi.Text,
                                                 tb_password_wifi.Text,
-                                                wp_enable,
+                                                enable_wifi,
                                                 this.wlenable,
-                                                this.wlenbslsid,
-                                                wp_channel
+                                                this.wlenblssid,
+                                                channel
                                             };
                                             misc.ModifyConfigFile(params_new, params_fix, "./Configurations/SR616ac_ADSL_Escenario1_noVoIP.conf", "temp.conf", 9);
                                         }
@@ -482,19 +482,19 @@ namespace NorbeVan
                                             params_new = new string[] {
                                                 adminpass_supportpass,
                                                 tb_username_pppoe.Text,
-                                                wp_password_encoded,
+                                                password_pppoe_Base64,
                                                 tb_ssid_wifi.Text,
                                                 tb_password_wifi.Text,
-                                                wp_enable,
+                                                enable_wifi,
                                                 this.wlenable,
-                                                this.wlenbslsid,
-                                                wp_channel,
+                                                this.wlenblssid,
+                                                channel,
                                                 misc.isBooleanSR630n(cb_line_1_enable.Checked),
                                                 tb_username_line_1.Text,
-                                                wp_password_encoded_line_1,
+                                                password_line_1_Base64,
                                                 misc.isBooleanSR630n(cb_line_2_enable.Checked),
                                                 tb_username_line_2.Text,
-                                                wp_password_encoded_line_2
+                                                password_line_2_Base64
                                             };
                                             misc.ModifyConfigFile(params_new, params_fix, "./Configurations/SR616ac_ADSL_Escenario2.conf", "temp.conf", 15);
                                         }
@@ -514,13 +514,13 @@ namespace NorbeVan
                                             params_new = new string[] {
                                                 adminpass_supportpass,
                                                 tb_username_pppoe.Text,
-                                                wp_password_encoded,
+                                                password_pppoe_Base64,
                                                 tb_ssid_wifi.Text,
                                                 tb_password_wifi.Text,
-                                                wp_enable,
+                                                enable_wifi,
                                                 this.wlenable,
-                                                this.wlenbslsid,
-                                                wp_channel
+                                                this.wlenblssid,
+                                                channel
                                             };
                                             misc.ModifyConfigFile(params_new, params_fix, "./Configurations/SR616ac_ADSL_Escenario2_noVoIP.conf", "temp.conf", 9);
                                         }
@@ -550,19 +550,19 @@ namespace NorbeVan
                                             params_new = new string[] {
                                                 adminpass_supportpass,
                                                 tb_username_pppoe.Text,
-                                                wp_password_encoded,
+                                                password_pppoe_Base64,
                                                 tb_ssid_wifi.Text,
                                                 tb_password_wifi.Text,
-                                                wp_enable,
+                                                enable_wifi,
                                                 this.wlenable,
-                                                this.wlenbslsid,
-                                                wp_channel,
+                                                this.wlenblssid,
+                                                channel,
                                                 misc.isBooleanSR630n(cb_line_1_enable.Checked),
                                                 tb_username_line_1.Text,
-                                                wp_password_encoded_line_1,
+                                                password_line_1_Base64,
                                                 misc.isBooleanSR630n(cb_line_2_enable.Checked),
                                                 tb_username_line_2.Text,
-                                                wp_password_encoded_line_2
+                                                password_line_2_Base64
                                             };
                                             misc.ModifyConfigFile(params_new, params_fix, "./Configurations/SR616ac_ADSL_Escenario3.conf", "temp.conf", 15);
                                         }
@@ -582,13 +582,13 @@ namespace NorbeVan
                                             params_new = new string[] {
                                                 adminpass_supportpass,
                                                 tb_username_pppoe.Text,
-                                                wp_password_encoded,
+                                                password_pppoe_Base64,
                                                 tb_ssid_wifi.Text,
                                                 tb_password_wifi.Text,
-                                                wp_enable,
+                                                enable_wifi,
                                                 this.wlenable,
-                                                this.wlenbslsid,
-                                                wp_channel
+                                                this.wlenblssid,
+                                                channel
                                             };
                                             misc.ModifyConfigFile(params_new, params_fix, "./Configurations/SR616ac_ADSL_Escenario3_noVoIP.conf", "temp.conf", 9);
                                         }
@@ -618,19 +618,19 @@ namespace NorbeVan
                                             params_new = new string[] {
                                                 adminpass_supportpass,
                                                 tb_username_pppoe.Text,
-                                                wp_password_encoded,
+                                                password_pppoe_Base64,
                                                 tb_ssid_wifi.Text,
                                                 tb_password_wifi.Text,
-                                                wp_enable,
+                                                enable_wifi,
                                                 this.wlenable,
-                                                this.wlenbslsid,
-                                                wp_channel,
+                                                this.wlenblssid,
+                                                channel,
                                                 misc.isBooleanSR630n(cb_line_1_enable.Checked),
                                                 tb_username_line_1.Text,
-                                                wp_password_encoded_line_1,
+                                                password_line_1_Base64,
                                                 misc.isBooleanSR630n(cb_line_2_enable.Checked),
                                                 tb_username_line_2.Text,
-                                                wp_password_encoded_line_2
+                                                password_line_2_Base64
                                             };
                                             misc.ModifyConfigFile(params_new, params_fix, "./Configurations/SR616ac_ADSL_Escenario4.conf", "temp.conf", 15);
                                         }
@@ -650,13 +650,13 @@ namespace NorbeVan
                                             params_new = new string[] {
                                                 adminpass_supportpass,
                                                 tb_username_pppoe.Text,
-                                                wp_password_encoded,
+                                                password_pppoe_Base64,
                                                 tb_ssid_wifi.Text,
                                                 tb_password_wifi.Text,
-                                                wp_enable,
+                                                enable_wifi,
                                                 this.wlenable,
-                                                this.wlenbslsid,
-                                                wp_channel
+                                                this.wlenblssid,
+                                                channel
                                             };
                                             misc.ModifyConfigFile(params_new, params_fix, "./Configurations/SR616ac_ADSL_Escenario4_noVoIP.conf", "temp.conf", 9);
                                         }
@@ -683,10 +683,10 @@ namespace NorbeVan
                                                 adminpass_supportpass,
                                                 misc.isBooleanSR630n(cb_line_1_enable.Checked),
                                                 tb_username_line_1.Text,
-                                                wp_password_encoded_line_1,
+                                                password_line_1_Base64,
                                                 misc.isBooleanSR630n(cb_line_2_enable.Checked),
                                                 tb_username_line_2.Text,
-                                                wp_password_encoded_line_2
+                                                password_line_2_Base64
                                             };
                                             misc.ModifyConfigFile(params_new, params_fix, "./Configurations/SR616ac_bridge_ADSL.conf", "temp.conf", 7);
                                         }
@@ -724,10 +724,10 @@ namespace NorbeVan
                                                 adminpass_supportpass,
                                                 misc.isBooleanSR630n(cb_line_1_enable.Checked),
                                                 tb_username_line_1.Text,
-                                                wp_password_encoded_line_1,
+                                                password_line_1_Base64,
                                                 misc.isBooleanSR630n(cb_line_2_enable.Checked),
                                                 tb_username_line_2.Text,
-                                                wp_password_encoded_line_2
+                                                password_line_2_Base64
                                             };
                                             misc.ModifyConfigFile(params_new, params_fix, "./Configurations/SR616ac_voip_ADSL.conf", "temp.conf", 7);
                                         }
@@ -786,22 +786,22 @@ namespace NorbeVan
                                             params_new = new string[] {
                                                 adminpass_supportpass,
                                                 tb_username_pppoe.Text,
-                                                wp_password_encoded,
+                                                password_pppoe_Base64,
                                                 tb_ssid_wifi.Text,
                                                 tb_password_wifi.Text,
-                                                wp_enable,
+                                                enable_wifi,
                                                 this.wlenable,
-                                                this.wlenbslsid,
-                                                wp_channel,
+                                                this.wlenblssid,
+                                                channel,
                                                 tb_vlan_internet.Text,
                                                 tb_vlan_voip.Text,
                                                 tb_vlan_iptv.Text,
                                                 misc.isBooleanSR630n(cb_line_1_enable.Checked),
                                                 tb_username_line_1.Text,
-                                                wp_password_encoded_line_1,
+                                                password_line_1_Base64,
                                                 misc.isBooleanSR630n(cb_line_2_enable.Checked),
                                                 tb_username_line_2.Text,
-                                                wp_password_encoded_line_2
+                                                password_line_2_Base64
                                             };
                                             misc.ModifyConfigFile(params_new, params_fix, "./Configurations/SR616ac_VDSL_Escenario1.conf", "temp.conf", 18);
                                         }
@@ -823,13 +823,13 @@ namespace NorbeVan
                                             params_new = new string[] {
                                                 adminpass_supportpass,
                                                 tb_username_pppoe.Text,
-                                                wp_password_encoded,
+                                                password_pppoe_Base64,
                                                 tb_ssid_wifi.Text,
                                                 tb_password_wifi.Text,
-                                                wp_enable,
+                                                enable_wifi,
                                                 this.wlenable,
-                                                this.wlenbslsid,
-                                                wp_channel ,
+                                                this.wlenblssid,
+                                                channel ,
                                                 tb_vlan_internet.Text,
                                                 tb_vlan_voip.Text,
                                                 tb_vlan_iptv.Text
@@ -866,22 +866,22 @@ namespace NorbeVan
                                             params_new = new string[] {
                                                 adminpass_supportpass,
                                                 tb_username_pppoe.Text,
-                                                wp_password_encoded,
+                                                password_pppoe_Base64,
                                                 tb_ssid_wifi.Text,
                                                 tb_password_wifi.Text,
-                                                wp_enable,
+                                                enable_wifi,
                                                 this.wlenable,
-                                                this.wlenbslsid,
-                                                wp_channel,
+                                                this.wlenblssid,
+                                                channel,
                                                 tb_vlan_internet.Text,
                                                 tb_vlan_voip.Text,
                                                 tb_vlan_iptv.Text,
                                                 misc.isBooleanSR630n(cb_line_1_enable.Checked),
                                                 tb_username_line_1.Text,
-                                                wp_password_encoded_line_1,
+                                                password_line_1_Base64,
                                                 misc.isBooleanSR630n(cb_line_2_enable.Checked),
                                                 tb_username_line_2.Text,
-                                                wp_password_encoded_line_2
+                                                password_line_2_Base64
                                             };
                                             misc.ModifyConfigFile(params_new, params_fix, "./Configurations/SR616ac_VDSL_Escenario2.conf", "temp.conf", 18);
                                         }
@@ -903,13 +903,13 @@ namespace NorbeVan
                                             params_new = new string[] {
                                                 adminpass_supportpass,
                                                 tb_username_pppoe.Text,
-                                                wp_password_encoded,
+                                                password_pppoe_Base64,
                                                 tb_ssid_wifi.Text,
                                                 tb_password_wifi.Text,
-                                                wp_enable,
+                                                enable_wifi,
                                                 this.wlenable,
-                                                this.wlenbslsid,
-                                                wp_channel,
+                                                this.wlenblssid,
+                                                channel,
                                                 tb_vlan_internet.Text,
                                                 tb_vlan_iptv.Text
                                             };
@@ -945,22 +945,22 @@ namespace NorbeVan
                                             params_new = new string[] {
                                                 adminpass_supportpass,
                                                 tb_username_pppoe.Text,
-                                                wp_password_encoded,
+                                                password_pppoe_Base64,
                                                 tb_ssid_wifi.Text,
                                                 tb_password_wifi.Text,
-                                                wp_enable,
+                                                enable_wifi,
                                                 this.wlenable,
-                                                this.wlenbslsid,
-                                                wp_channel,
+                                                this.wlenblssid,
+                                                channel,
                                                 tb_vlan_internet.Text,
                                                 tb_vlan_voip.Text,
                                                 tb_vlan_iptv.Text,
                                                 misc.isBooleanSR630n(cb_line_1_enable.Checked),
                                                 tb_username_line_1.Text,
-                                                wp_password_encoded_line_1,
+                                                password_line_1_Base64,
                                                 misc.isBooleanSR630n(cb_line_2_enable.Checked),
                                                 tb_username_line_2.Text,
-                                                wp_password_encoded_line_2
+                                                password_line_2_Base64
                                             };
                                             misc.ModifyConfigFile(params_new, params_fix, "./Configurations/SR616ac_VDSL_Escenario3.conf", "temp.conf", 18);
                                         }
@@ -982,13 +982,13 @@ namespace NorbeVan
                                             params_new = new string[] {
                                                 adminpass_supportpass,
                                                 tb_username_pppoe.Text,
-                                                wp_password_encoded,
+                                                password_pppoe_Base64,
                                                 tb_ssid_wifi.Text,
                                                 tb_password_wifi.Text,
-                                                wp_enable,
+                                                enable_wifi,
                                                 this.wlenable,
-                                                this.wlenbslsid,
-                                                wp_channel,
+                                                this.wlenblssid,
+                                                channel,
                                                 tb_vlan_internet.Text,
                                                 tb_vlan_iptv.Text
                                             };
@@ -1025,21 +1025,21 @@ namespace NorbeVan
                                             params_new = new string[] {
                                                 adminpass_supportpass,
                                                 tb_username_pppoe.Text,
-                                                wp_password_encoded,
+                                                password_pppoe_Base64,
                                                 tb_ssid_wifi.Text,
                                                 tb_password_wifi.Text,
-                                                wp_enable,
+                                                enable_wifi,
                                                 this.wlenable,
-                                                this.wlenbslsid,
-                                                wp_channel,
+                                                this.wlenblssid,
+                                                channel,
                                                 tb_vlan_internet.Text,
                                                 tb_vlan_voip.Text,
                                                 misc.isBooleanSR630n(cb_line_1_enable.Checked),
                                                 tb_username_line_1.Text,
-                                                wp_password_encoded_line_1,
+                                                password_line_1_Base64,
                                                 misc.isBooleanSR630n(cb_line_2_enable.Checked),
                                                 tb_username_line_2.Text,
-                                                wp_password_encoded_line_2
+                                                password_line_2_Base64
                                             };
                                             misc.ModifyConfigFile(params_new, params_fix, "./Configurations/SR616ac_VDSL_Escenario4.conf", "temp.conf", 17);
                                         }
@@ -1060,13 +1060,13 @@ namespace NorbeVan
                                             params_new = new string[] {
                                                 adminpass_supportpass,
                                                 tb_username_pppoe.Text,
-                                                wp_password_encoded,
+                                                password_pppoe_Base64,
                                                 tb_ssid_wifi.Text,
                                                 tb_password_wifi.Text,
-                                                wp_enable,
+                                                enable_wifi,
                                                 this.wlenable,
-                                                this.wlenbslsid,
-                                                wp_channel,
+                                                this.wlenblssid,
+                                                channel,
                                                 tb_vlan_internet.Text
                                             };
                                             misc.ModifyConfigFile(params_new, params_fix, "./Configurations/SR616ac_VDSL_Escenario4_noVoIP.conf", "temp.conf", 10);
@@ -1098,10 +1098,10 @@ namespace NorbeVan
                                                 tb_vlan_voip.Text,
                                                 misc.isBooleanSR630n(cb_line_1_enable.Checked),
                                                 tb_username_line_1.Text,
-                                                wp_password_encoded_line_1,
+                                                password_line_1_Base64,
                                                 misc.isBooleanSR630n(cb_line_2_enable.Checked),
                                                 tb_username_line_2.Text,
-                                                wp_password_encoded_line_2
+                                                password_line_2_Base64
                                             };
                                             misc.ModifyConfigFile(params_new, params_fix, "./Configurations/SR616ac_bridge_VDSL.conf", "temp.conf", 9);
                                         }
@@ -1144,10 +1144,10 @@ namespace NorbeVan
                                                 tb_vlan_voip.Text,
                                                 misc.isBooleanSR630n(cb_line_1_enable.Checked),
                                                 tb_username_line_1.Text,
-                                                wp_password_encoded_line_1,
+                                                password_line_1_Base64,
                                                 misc.isBooleanSR630n(cb_line_2_enable.Checked),
                                                 tb_username_line_2.Text,
-                                                wp_password_encoded_line_2
+                                                password_line_2_Base64
                                             };
                                             misc.ModifyConfigFile(params_new, params_fix, "./Configurations/SR616ac_voip_VDSL.conf", "temp.conf", 8);
                                         }
@@ -1201,22 +1201,22 @@ namespace NorbeVan
                                             params_new = new string[] {
                                                 adminpass_supportpass,
                                                 tb_username_pppoe.Text,
-                                                wp_password_encoded,
+                                                password_pppoe_Base64,
                                                 tb_ssid_wifi.Text,
                                                 tb_password_wifi.Text,
-                                                wp_enable,
+                                                enable_wifi,
                                                 this.wlenable,
-                                                this.wlenbslsid,
-                                                wp_channel,
+                                                this.wlenblssid,
+                                                channel,
                                                 tb_vlan_internet.Text,
                                                 tb_vlan_voip.Text,
                                                 tb_vlan_iptv.Text,
                                                 misc.isBooleanSR630n(cb_line_1_enable.Checked),
                                                 tb_username_line_1.Text,
-                                                wp_password_encoded_line_1,
+                                                password_line_1_Base64,
                                                 misc.isBooleanSR630n(cb_line_2_enable.Checked),
                                                 tb_username_line_2.Text,
-                                                wp_password_encoded_line_2
+                                                password_line_2_Base64
                                             };
                                             misc.ModifyConfigFile(params_new, params_fix, "./Configurations/SR616ac_Ethernet_Escenario1.conf", "temp.conf", 18);
                                         }
@@ -1239,13 +1239,13 @@ namespace NorbeVan
                                             params_new = new string[] {
                                                 adminpass_supportpass,
                                                 tb_username_pppoe.Text,
-                                                wp_password_encoded,
+                                                password_pppoe_Base64,
                                                 tb_ssid_wifi.Text,
                                                 tb_password_wifi.Text,
-                                                wp_enable,
+                                                enable_wifi,
                                                 this.wlenable,
-                                                this.wlenbslsid,
-                                                wp_channel,
+                                                this.wlenblssid,
+                                                channel,
                                                 tb_vlan_internet.Text,
                                                 tb_vlan_voip.Text,
                                                 tb_vlan_iptv.Text
@@ -1282,22 +1282,22 @@ namespace NorbeVan
                                             params_new = new string[] {
                                                 adminpass_supportpass,
                                                 tb_username_pppoe.Text,
-                                                wp_password_encoded,
+                                                password_pppoe_Base64,
                                                 tb_ssid_wifi.Text,
                                                 tb_password_wifi.Text,
-                                                wp_enable,
+                                                enable_wifi,
                                                 this.wlenable,
-                                                this.wlenbslsid,
-                                                wp_channel,
+                                                this.wlenblssid,
+                                                channel,
                                                 tb_vlan_internet.Text,
                                                 tb_vlan_voip.Text,
                                                 tb_vlan_iptv.Text,
                                                 misc.isBooleanSR630n(cb_line_1_enable.Checked),
                                                 tb_username_line_1.Text,
-                                                wp_password_encoded_line_1,
+                                                password_line_1_Base64,
                                                 misc.isBooleanSR630n(cb_line_2_enable.Checked),
                                                 tb_username_line_2.Text,
-                                                wp_password_encoded_line_2
+                                                password_line_2_Base64
                                             };
                                             misc.ModifyConfigFile(params_new, params_fix, "./Configurations/SR616ac_Ethernet_Escenario2.conf", "temp.conf", 18);
                                         }
@@ -1319,13 +1319,13 @@ namespace NorbeVan
                                             params_new = new string[] {
                                                 adminpass_supportpass,
                                                 tb_username_pppoe.Text,
-                                                wp_password_encoded,
+                                                password_pppoe_Base64,
                                                 tb_ssid_wifi.Text,
                                                 tb_password_wifi.Text,
-                                                wp_enable,
+                                                enable_wifi,
                                                 this.wlenable,
-                                                this.wlenbslsid,
-                                                wp_channel,
+                                                this.wlenblssid,
+                                                channel,
                                                 tb_vlan_internet.Text,
                                                 tb_vlan_iptv.Text
                                             };
@@ -1361,22 +1361,22 @@ namespace NorbeVan
                                             params_new = new string[] {
                                                 adminpass_supportpass,
                                                 tb_username_pppoe.Text,
-                                                wp_password_encoded,
+                                                password_pppoe_Base64,
                                                 tb_ssid_wifi.Text,
                                                 tb_password_wifi.Text,
-                                                wp_enable,
+                                                enable_wifi,
                                                 this.wlenable,
-                                                this.wlenbslsid,
-                                                wp_channel,
+                                                this.wlenblssid,
+                                                channel,
                                                 tb_vlan_internet.Text,
                                                 tb_vlan_voip.Text,
                                                 tb_vlan_iptv.Text,
                                                 misc.isBooleanSR630n(cb_line_1_enable.Checked),
                                                 tb_username_line_1.Text,
-                                                wp_password_encoded_line_1,
+                                                password_line_1_Base64,
                                                 misc.isBooleanSR630n(cb_line_2_enable.Checked),
                                                 tb_username_line_2.Text,
-                                                wp_password_encoded_line_2
+                                                password_line_2_Base64
                                             };
                                             misc.ModifyConfigFile(params_new, params_fix, "./Configurations/SR616ac_Ethernet_Escenario3.conf", "temp.conf", 18);
                                         }
@@ -1398,13 +1398,13 @@ namespace NorbeVan
                                             params_new = new string[] {
                                                 adminpass_supportpass,
                                                 tb_username_pppoe.Text,
-                                                wp_password_encoded,
+                                                password_pppoe_Base64,
                                                 tb_ssid_wifi.Text,
                                                 tb_password_wifi.Text,
-                                                wp_enable,
+                                                enable_wifi,
                                                 this.wlenable,
-                                                this.wlenbslsid,
-                                                wp_channel,
+                                                this.wlenblssid,
+                                                channel,
                                                 tb_vlan_internet.Text,
                                                 tb_vlan_iptv.Text
                                             };
@@ -1438,21 +1438,21 @@ namespace NorbeVan
                                             params_new = new string[] {
                                                 adminpass_supportpass,
                                                 tb_username_pppoe.Text,
-                                                wp_password_encoded,
+                                                password_pppoe_Base64,
                                                 tb_ssid_wifi.Text,
                                                 tb_password_wifi.Text,
-                                                wp_enable,
+                                                enable_wifi,
                                                 this.wlenable,
-                                                this.wlenbslsid,
-                                                wp_channel,
+                                                this.wlenblssid,
+                                                channel,
                                                 tb_vlan_internet.Text,
                                                 tb_vlan_voip.Text,
                                                 misc.isBooleanSR630n(cb_line_1_enable.Checked),
                                                 tb_username_line_1.Text,
-                                                wp_password_encoded_line_1,
+                                                password_line_1_Base64,
                                                 misc.isBooleanSR630n(cb_line_2_enable.Checked),
                                                 tb_username_line_2.Text,
-                                                wp_password_encoded_line_2
+                                                password_line_2_Base64
                                             };
                                             misc.ModifyConfigFile(params_new, params_fix, "./Configurations/SR616ac_Ethernet_Escenario4.conf", "temp.conf", 17);
                                         }
@@ -1473,13 +1473,13 @@ namespace NorbeVan
                                             params_new = new string[] {
                                                 adminpass_supportpass,
                                                 tb_username_pppoe.Text,
-                                                wp_password_encoded,
+                                                password_pppoe_Base64,
                                                 tb_ssid_wifi.Text,
                                                 tb_password_wifi.Text,
-                                                wp_enable,
+                                                enable_wifi,
                                                 this.wlenable,
-                                                this.wlenbslsid,
-                                                wp_channel,
+                                                this.wlenblssid,
+                                                channel,
                                                 tb_vlan_internet.Text
                                             };
                                             misc.ModifyConfigFile(params_new, params_fix, "./Configurations/SR616ac_Ethernet_Escenario4_noVoIP.conf", "temp.conf", 10);
@@ -1507,10 +1507,10 @@ namespace NorbeVan
                                                 tb_vlan_voip.Text,
                                                 misc.isBooleanSR630n(cb_line_1_enable.Checked),
                                                 tb_username_line_1.Text,
-                                                wp_password_encoded_line_1,
+                                                password_line_1_Base64,
                                                 misc.isBooleanSR630n(cb_line_2_enable.Checked),
                                                 tb_username_line_2.Text,
-                                                wp_password_encoded_line_2
+                                                password_line_2_Base64
                                             };
                                             misc.ModifyConfigFile(params_new, params_fix, "./Configurations/SR616ac_bridge_Ethernet.conf", "temp.conf", 9);
                                         }
@@ -1548,10 +1548,10 @@ namespace NorbeVan
                                                 tb_vlan_voip.Text,
                                                 misc.isBooleanSR630n(cb_line_1_enable.Checked),
                                                 tb_username_line_1.Text,
-                                                wp_password_encoded_line_1,
+                                                password_line_1_Base64,
                                                 misc.isBooleanSR630n(cb_line_2_enable.Checked),
                                                 tb_username_line_2.Text,
-                                                wp_password_encoded_line_2
+                                                password_line_2_Base64
                                             };
                                             misc.ModifyConfigFile(params_new, params_fix, "./Configurations/SR616ac_voip_Ethernet.conf", "temp.conf", 8);
                                         }
@@ -1587,7 +1587,7 @@ namespace NorbeVan
         {
             this.Close();
         }
-        private void bt_configure_Click_1(object sender, EventArgs e)
+        private void bt_configure_Click(object sender, EventArgs e)
         {
             if (CheckCorrectInfo())
             {
