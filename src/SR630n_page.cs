@@ -102,19 +102,19 @@ namespace NorbeVan
                     tb_ip_cpe.Text = misc.GetDefaultGateway().ToString(); //IP for the CPE, default gateway for our CPE
                 else
                 {
-                    String message1 = "No se puede obtener el gateway";
-                        String caption1 = "Aviso de error";
-                        MessageBoxButtons buttons1 = MessageBoxButtons.OK;
-                        DialogResult result1 = MessageBox.Show(message1, caption1, buttons1);
+                    String message = "No se puede obtener el gateway";
+                    String caption = "Aviso de error";
+                    MessageBoxButtons buttons = MessageBoxButtons.OK;
+                    DialogResult result = MessageBox.Show(message, caption, buttons);
                 }
                     
             }
-            catch (System.NullReferenceException ex)
+            catch (System.NullReferenceException)
             {
-                String message1 = "No se puede obtener el gateway";
-                        String caption1 = "Aviso de error";
-                        MessageBoxButtons buttons1 = MessageBoxButtons.OK;
-                        DialogResult result1 = MessageBox.Show(message1, caption1, buttons1);
+                String message = "No se puede obtener el gateway";
+                String caption = "Aviso de error";
+                MessageBoxButtons buttons = MessageBoxButtons.OK;
+                DialogResult result = MessageBox.Show(message, caption, buttons);
                 Load += (sender, e) => Close();
             }
 
@@ -720,9 +720,9 @@ namespace NorbeVan
                         break;
                 }
             }
-            catch ( InvalidOperationException e)
+            catch (InvalidOperationException)
             {
-                    //Inconvenience in the file creation
+                //Inconvenience in the file creation
                 return false;
             }
             return true;
@@ -752,11 +752,11 @@ namespace NorbeVan
                 if (misc.ConnectivitytoGateway(tb_ip_cpe.Text))
                 {
                     lb_connecting.Text = "Conectado";
-                    String message1 = "Está apunto de configurar el equipo ¿Desea continuar?";
-                    String caption1 = "Aviso de configuración";
-                    MessageBoxButtons buttons1 = MessageBoxButtons.YesNo;
-                    DialogResult result1 = MessageBox.Show(message1, caption1, buttons1);
-                    if (result1 == System.Windows.Forms.DialogResult.Yes)
+                    String message = "Está apunto de configurar el equipo ¿Desea continuar?";
+                    String caption = "Aviso de configuración";
+                    MessageBoxButtons buttons = MessageBoxButtons.YesNo;
+                    DialogResult result = MessageBox.Show(message, caption, buttons);
+                    if (result == DialogResult.Yes)
                     {
                         // The fields are refreshed from the buttons just before the build, because
                         // FillFileConfig reads only the fields.
@@ -767,27 +767,27 @@ namespace NorbeVan
                             // with its values, so the technician can try again.
                             if (misc.SendConfigFile(tb_ip_cpe.Text, 2))
                             {
-                                message1 = "Configuración enviada.\nEl equipo se va a reiniciar.";
-                                caption1 = "Aviso de configuración";
-                                buttons1 = MessageBoxButtons.OK;
-                                result1 = MessageBox.Show(message1, caption1, buttons1);
+                                message = "Configuración enviada.\nEl equipo se va a reiniciar.";
+                                caption = "Aviso de configuración";
+                                buttons = MessageBoxButtons.OK;
+                                result = MessageBox.Show(message, caption, buttons);
                                 Close();
                             }
                             else
                             {
                                 lb_connecting.Text = "Configuración no enviada";
-                                message1 = "Configuración no se pudo enviar.\nFavor revisar la versión de firmware";
-                                caption1 = "Aviso de error";
-                                buttons1 = MessageBoxButtons.OK;
-                                result1 = MessageBox.Show(message1, caption1, buttons1);
+                                message = "Configuración no se pudo enviar.\nFavor revisar la versión de firmware";
+                                caption = "Aviso de error";
+                                buttons = MessageBoxButtons.OK;
+                                result = MessageBox.Show(message, caption, buttons);
                             }
                         }
                         else
                         {
-                            message1 = "Configuración no ha podido ser creada";
-                            caption1 = "Aviso de error";
-                            buttons1 = MessageBoxButtons.OK;
-                            result1 = MessageBox.Show(message1, caption1, buttons1);
+                            message = "Configuración no ha podido ser creada";
+                            caption = "Aviso de error";
+                            buttons = MessageBoxButtons.OK;
+                            result = MessageBox.Show(message, caption, buttons);
                         }
                     }
                     // Runs after every message box in this branch has been closed, including the
@@ -799,10 +799,10 @@ namespace NorbeVan
                 {
                     lb_connecting.Show();
                     lb_connecting.Text = "No Conectado";
-                    String message2 = "No se puede conectar con el equipo";
-                    String caption2 = "Aviso de error";
-                    MessageBoxButtons buttons2 = MessageBoxButtons.OK;
-                    DialogResult result2 = MessageBox.Show(message2, caption2, buttons2);
+                    String message = "No se puede conectar con el equipo";
+                    String caption = "Aviso de error";
+                    MessageBoxButtons buttons = MessageBoxButtons.OK;
+                    DialogResult result = MessageBox.Show(message, caption, buttons);
                     lb_connecting.Hide();
                 }
             }
