@@ -340,35 +340,35 @@ namespace NorbeVan
                 {
                     // Template value for the WiFi switch, taken from the checkbox even when the
                     // WiFi fields are disabled.
-                    string bool_value = "FALSE"; if (cb_enable_wifi.Checked) bool_value = "TRUE";
+                    string wifi_enable = "FALSE"; if (cb_enable_wifi.Checked) wifi_enable = "TRUE";
 
                     switch (scenario)
                     {
                         case 0://Dinamic IP
                             {
                                 //Convert to Base64
-                                byte[] pppoe_encode_tag = System.Text.Encoding.UTF8.GetBytes(tb_password_pppoe.Text);
-                                string pppoe_base64_tag = System.Convert.ToBase64String(pppoe_encode_tag);
+                                byte[] base64_pppoe_password_bytes = System.Text.Encoding.UTF8.GetBytes(tb_password_pppoe.Text);
+                                string base64_pppoe_password = System.Convert.ToBase64String(base64_pppoe_password_bytes);
 
                                 // Tags_old and Tags_new pair by position: each placeholder in the
                                 // template is replaced by the entry at the same index. Adding one
                                 // means adding to both arrays at the same place.
                                 Tags_old = new string[] { pass_tag, "autoconfig", "pppoepass", "SRGWiFi", "grupoice", "wifienable", "</MaxBitRate>" };
-                                Tags_new = new string[] { pass_changes, tb_username_pppoe.Text, pppoe_base64_tag, tb_ssid_wifi.Text, tb_password_wifi.Text, bool_value, GetChannel() };
+                                Tags_new = new string[] { pass_changes, tb_username_pppoe.Text, base64_pppoe_password, tb_ssid_wifi.Text, tb_password_wifi.Text, wifi_enable, GetChannel() };
                                 misc.ModifyConfigFile(Tags_new, Tags_old, "./Configurations/SR360n_conf_PPPoE.conf", "temp.conf", 7);
                             }
                             break;
                         case 1://IPoA
                             {
                                 Tags_old = new string[] { pass_tag, "ipwan", "netmaskwan", "SRGWiFi", "grupoice", "wifienable", "</MaxBitRate>" };
-                                Tags_new = new string[] { pass_changes, tb_ip_wan.Text, tb_mask_wan.Text, tb_ssid_wifi.Text, tb_password_wifi.Text, bool_value, GetChannel() };
+                                Tags_new = new string[] { pass_changes, tb_ip_wan.Text, tb_mask_wan.Text, tb_ssid_wifi.Text, tb_password_wifi.Text, wifi_enable, GetChannel() };
                                 misc.ModifyConfigFile(Tags_new, Tags_old, "./Configurations/SR360n_conf_IPoA.conf", "temp.conf", 7);
                             }
                             break;
                         case 2://IP fija con IP púlica en la WAN
                             {
                                 Tags_old = new string[] { pass_tag, "ipwan", "netmaskwan", "gatewaywan", "SRGWiFi", "grupoice", "wifienable", "</MaxBitRate>" };
-                                Tags_new = new string[] { pass_changes, tb_ip_wan.Text, tb_mask_wan.Text, tb_gateway_wan.Text, tb_ssid_wifi.Text, tb_password_wifi.Text, bool_value, GetChannel() };
+                                Tags_new = new string[] { pass_changes, tb_ip_wan.Text, tb_mask_wan.Text, tb_gateway_wan.Text, tb_ssid_wifi.Text, tb_password_wifi.Text, wifi_enable, GetChannel() };
                                 misc.ModifyConfigFile(Tags_new, Tags_old, "./Configurations/SR360n_conf_IPoE_Public_WAN.conf", "temp.conf", 8);
                             }
                             break;
@@ -377,7 +377,7 @@ namespace NorbeVan
                                 Tags_old = new string[] { pass_tag, "ipwan", "netmaskwan", "gatewaywan", "iplan", "next_ip", "SRGWiFi", "grupoice", "wifienable", "</MaxBitRate>" };
                                 // next_ip is filled from GetNextIP applied to the LAN address as
                                 // typed.
-                                Tags_new = new string[] { pass_changes, tb_ip_wan.Text, tb_mask_wan.Text, tb_gateway_wan.Text, tb_ip_lan.Text, misc.GetNextIP(tb_ip_lan.Text), tb_ssid_wifi.Text, tb_password_wifi.Text, bool_value, GetChannel() };
+                                Tags_new = new string[] { pass_changes, tb_ip_wan.Text, tb_mask_wan.Text, tb_gateway_wan.Text, tb_ip_lan.Text, misc.GetNextIP(tb_ip_lan.Text), tb_ssid_wifi.Text, tb_password_wifi.Text, wifi_enable, GetChannel() };
                                 misc.ModifyConfigFile(Tags_new, Tags_old, "./Configurations/SR360n_conf_IPoE_Public_LAN.conf", "temp.conf", 10);
                             }
                             break;
